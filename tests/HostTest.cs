@@ -1,5 +1,8 @@
+using System.Linq;
+using System.Reflection;
 using StandIn;
 using UnityEngine;
+using UnityEngine.UI;
 using Xunit;
 
 // The stand-in engine keeps global state (scene, PlayerPrefs, time), so tests run one at a time.
@@ -21,5 +24,25 @@ public abstract class HostTest
     protected static T Add<T>(string name) where T : Component, new()
     {
         return new GameObject(name).AddComponent<T>();
+    }
+
+    protected static GameObject[] Objs(string name, int count, bool active)
+    {
+        return Enumerable.Range(0, count).Select(i => Obj(name + i, active)).ToArray();
+    }
+
+    /// <summary>A licence centre as its scene wires it: 18 medal icons, 5 locks shown, 6 pass marks,
+    /// 6 record buttons, the six record texts newRecord{prefix}test1 to 6 and, where it has one, LICENCEPASSED.</summary>
+    protected static T BuildCentre<T>(string prefix) where T : MonoBehaviour, new()
+    {
+        T centre = Add<T>("LicenceCentre");
+        centre.GetType().GetField("MedalIcons").SetValue(centre, Objs("Medal", 18, false));
+        centre.GetType().GetField("lockedlevels").SetValue(centre, Objs("Lock", 5, true));
+        centre.GetType().GetField("PassMarkIcon").SetValue(centre, Objs("PassMark", 6, false));
+        centre.GetType().GetField("RecordBtns").SetValue(centre, Objs("RecordBtn", 6, false));
+        for (int n = 1; n <= 6; n++)
+            centre.GetType().GetField("newRecord" + prefix + "test" + n).SetValue(centre, Obj("Record" + n).AddComponent<Text>());
+        centre.GetType().GetField("LICENCEPASSED")?.SetValue(centre, Obj("LICENCEPASSED", false));
+        return centre;
     }
 }

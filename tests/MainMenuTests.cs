@@ -46,10 +46,10 @@ public class MainMenuTests : HostTest
         Assert.False(loadingText.enabled);
         Engine.Run(1);
         Assert.True(loadingText.enabled);
-        Engine.Run(4.8f);
+        Engine.Run(4.75f);
         Assert.Null(Engine.LoadedLevel);
 
-        Engine.Run(0.2f);
+        Engine.Run(0.25f);
         Assert.Equal("level1", Engine.LoadedLevel);
         Assert.False(menu);
     }

@@ -92,7 +92,7 @@ namespace StandIn
         }
 
         /// <summary>Steps frames of the given length until the given time has passed.</summary>
-        public static void Run(float seconds, float frame = 0.1f)
+        public static void Run(float seconds, float frame = 0.25f)
         {
             for (double end = time + seconds - 1e-6; time < end;) Step(frame);
         }
