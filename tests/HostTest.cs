@@ -45,4 +45,20 @@ public abstract class HostTest
         centre.GetType().GetField("LICENCEPASSED")?.SetValue(centre, Obj("LICENCEPASSED", false));
         return centre;
     }
+
+    /// <summary>The statistics screen with every text it fills.</summary>
+    protected static Allstatistics BuildStatistics()
+    {
+        Allstatistics stats = Add<Allstatistics>("Statistics");
+        foreach (FieldInfo field in typeof(Allstatistics).GetFields().Where(f => f.FieldType == typeof(Text)))
+            field.SetValue(stats, Obj(field.Name).AddComponent<Text>());
+        return stats;
+    }
+
+    /// <summary>The lights both countdowns share: red and get-ready shown, the others hidden.</summary>
+    protected static void WireStartLights(MonoBehaviour lights)
+    {
+        foreach (string name in new[] { "Red", "Green", "yellow1", "yellow2", "yellow3", "getready", "set" })
+            lights.GetType().GetField(name).SetValue(lights, Obj(name, name == "Red" || name == "getready"));
+    }
 }

@@ -26,13 +26,7 @@ public class LicenceTestTests : HostTest
         failTrigger.AddComponent<CarFailedTestTrigger>().StartFinishLine = line;
 
         lights = Add<StartLightsLicenceTest>("StartLights");
-        lights.Red = Obj("Red");
-        lights.Green = Obj("Green", false);
-        lights.yellow1 = Obj("yellow1", false);
-        lights.yellow2 = Obj("yellow2", false);
-        lights.yellow3 = Obj("yellow3", false);
-        lights.getready = Obj("getready");
-        lights.set = Obj("set", false);
+        WireStartLights(lights);
         lights.PlayerCar = car;
         lights.MainCamera = Obj("MainCamera", false);
         lights.StartFinishLine = line;

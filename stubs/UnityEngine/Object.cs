@@ -97,9 +97,21 @@ namespace UnityEngine
         public T AddComponent<T>() where T : Component, new()
         {
             T component = new T();
+            SerializedDefaults(component);
             Attach(component);
             if (activeInHierarchy && InScene) (component as MonoBehaviour)?.CallAwake();
             return component;
+        }
+
+        /// <summary>As a scene loads them, public string and array fields never left set hold "" and empty arrays.</summary>
+        static void SerializedDefaults(Component component)
+        {
+            foreach (FieldInfo field in component.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+            {
+                if (field.GetValue(component) != null) continue;
+                if (field.FieldType == typeof(string)) field.SetValue(component, "");
+                else if (field.FieldType.IsArray) field.SetValue(component, Array.CreateInstance(field.FieldType.GetElementType(), 0));
+            }
         }
 
         void Attach(Component component)
