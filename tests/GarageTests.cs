@@ -25,8 +25,7 @@ public class GarageTests : HostTest
 
     static MonoBehaviour AddScript(GameObject owner, string typeName)
     {
-        Type type = typeof(CarChecker).Assembly.GetType(typeName);
-        return (MonoBehaviour)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(owner, null);
+        return AddScript(owner, typeof(CarChecker).Assembly.GetType(typeName));
     }
 
     static void Call(object script, string method) { script.GetType().GetMethod(method).Invoke(script, null); }

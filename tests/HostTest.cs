@@ -1,3 +1,4 @@
+using System;
 using System.Linq;
 using System.Reflection;
 using StandIn;
@@ -24,6 +25,12 @@ public abstract class HostTest
     protected static T Add<T>(string name) where T : Component, new()
     {
         return new GameObject(name).AddComponent<T>();
+    }
+
+    /// <summary>Adds the script of a type chosen at run time, for tests that cover several alike scripts.</summary>
+    protected static MonoBehaviour AddScript(GameObject owner, Type type)
+    {
+        return (MonoBehaviour)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(owner, null);
     }
 
     protected static GameObject[] Objs(string name, int count, bool active)

@@ -10,11 +10,6 @@ public class LicenceProgressTests : HostTest
 {
     static readonly string[] medals = { "Gold", "Silver", "Bronze" };
 
-    static MonoBehaviour AddScript(Type type, string name)
-    {
-        return (MonoBehaviour)typeof(GameObject).GetMethod("AddComponent").MakeGenericMethod(type).Invoke(Obj(name), null);
-    }
-
     [Theory]
     [InlineData(typeof(LicenceTrackerVMetro), "Vmetro")]
     [InlineData(typeof(LicenceTrackerHitzu), "HitzuM")]
@@ -25,7 +20,7 @@ public class LicenceProgressTests : HostTest
     {
         PlayerPrefs.SetInt(brand + "LicenceTest3", 1);
         PlayerPrefs.SetInt(brand + "LicencePass", 1);
-        MonoBehaviour tracker = AddScript(trackerType, "LicenceTracker");
+        MonoBehaviour tracker = AddScript(Obj("LicenceTracker"), trackerType);
         Engine.Step(0.1f);
         Assert.Equal(1, trackerType.GetField(brand + "LicenceTest3").GetValue(tracker));
         Assert.Equal(0, trackerType.GetField(brand + "LicenceTest2").GetValue(tracker));

@@ -70,7 +70,6 @@ namespace RacingGameKit.TouchDrivePro
         public override void OnPointerDown(BaseEventData eventData)
         {
             base.OnPointerDown(eventData);
-            CurrentFloat = 0;
             if (eventData is PointerEventData pointer) pressX = pointer.position.x;
         }
 

@@ -15,17 +15,13 @@ namespace EVP
         /// <summary>Speed in m/s; the host sets it, as the physics would.</summary>
         public float speed;
 
+        /// <summary>The car's own top speed, and the one it has now, which damage lowers.</summary>
+        public float topSpeed = 27.78f;
         public float maxSpeedForward = 27.78f;
-        float normalMaxSpeed = -1;
 
-        float NormalMaxSpeed
-        {
-            get { if (normalMaxSpeed < 0) normalMaxSpeed = maxSpeedForward; return normalMaxSpeed; }
-        }
-
-        public void slowcardown() { maxSpeedForward = NormalMaxSpeed * 0.75f; }
-        public void slowcardownsomemore() { maxSpeedForward = NormalMaxSpeed * 0.5f; }
-        public void fixcarspeed() { maxSpeedForward = NormalMaxSpeed; }
+        public void slowcardown() { maxSpeedForward = topSpeed * 0.75f; }
+        public void slowcardownsomemore() { maxSpeedForward = topSpeed * 0.5f; }
+        public void fixcarspeed() { maxSpeedForward = topSpeed; }
     }
 
     public class VehicleAudio : MonoBehaviour { }
