@@ -103,6 +103,26 @@ public class GarageTests : HostTest
     }
 
     [Fact]
+    public void Car6SpawnedFromItsPrefabShowsTheSavedSetAndSwitchesOffOnlyItsOwnChecker()
+    {
+        PlayerPrefs.SetInt("carselect", 6);
+        PlayerPrefs.SetInt("WheelselectCar6", 5);
+        BuildWheels();
+        GameObject prefab = Engine.Prefab("VMetro");
+        MonoBehaviour prefabChecker = AddScript(prefab, "WheelSelectionCheckerCar6");
+        prefabChecker.GetType().GetField("VMetro").SetValue(prefabChecker, prefab);
+        CarChecker spawner = Add<CarChecker>("CarCheck");
+        spawner.VMetro = prefab;
+        spawner.spawnPoints = new[] { Obj("SpawnPoint0").transform };
+        spawner.UI_TouchDrivePro = Obj("UI_TouchDrivePro");
+        Engine.Step(0.1f);
+        Engine.Step(0.1f);
+        AssertOnlySetShown(5);
+        Assert.False(((Behaviour)GameObject.Find("VMetro(Clone)").GetComponent(prefabChecker.GetType())).enabled);
+        Assert.True(prefabChecker.enabled);
+    }
+
+    [Fact]
     public void WithNothingSavedTheCheckerKeepsWaiting()
     {
         BuildWheels();

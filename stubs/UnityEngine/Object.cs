@@ -44,10 +44,13 @@ namespace UnityEngine
             if (go != null) go.transform.Root.gameObject.keptOnLoad = true;
         }
 
-        /// <summary>Copies the object with its components and children into the scene.</summary>
+        /// <summary>Copies the object with its components and children into the scene. As in Unity, the
+        /// copies' public fields that held an object of the copied tree, alone or in an array, hold its copy.</summary>
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
-            GameObject copy = ((GameObject)original).CloneTree(null);
+            Dictionary<Object, Object> copies = new Dictionary<Object, Object>();
+            GameObject copy = ((GameObject)original).CloneTree(null, copies);
+            foreach (Component c in copies.Values.OfType<Component>()) c.PointAtCopies(copies);
             copy.transform.position = position;
             copy.transform.rotation = rotation;
             copy.AwakeTree();
@@ -156,9 +159,11 @@ namespace UnityEngine
             }
         }
 
-        internal GameObject CloneTree(Transform parent)
+        internal GameObject CloneTree(Transform parent, Dictionary<Object, Object> copies)
         {
             GameObject copy = new GameObject(name + (parent == null ? "(Clone)" : ""));
+            copies[this] = copy;
+            copies[transform] = copy.transform;
             copy.tag = tag;
             copy.active = active;
             copy.transform.position = transform.position;
@@ -168,9 +173,10 @@ namespace UnityEngine
             {
                 Component clone = c.Clone();
                 copy.Attach(clone);
+                copies[c] = clone;
             }
             foreach (Transform child in transform.children.ToList())
-                child.gameObject.CloneTree(copy.transform);
+                child.gameObject.CloneTree(copy.transform, copies);
             return copy;
         }
     }
@@ -190,6 +196,22 @@ namespace UnityEngine
             Component copy = (Component)MemberwiseClone();
             copy.gameObject = null;
             return copy;
+        }
+
+        internal void PointAtCopies(Dictionary<Object, Object> copies)
+        {
+            foreach (FieldInfo field in GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
+            {
+                object value = field.GetValue(this);
+                if (value is Object o && copies.TryGetValue(o, out Object copy)) field.SetValue(this, copy);
+                else if (value is Object[] array)
+                {
+                    Object[] mapped = (Object[])array.Clone();
+                    for (int i = 0; i < array.Length; i++)
+                        if (!ReferenceEquals(array[i], null) && copies.TryGetValue(array[i], out copy)) mapped[i] = copy;
+                    field.SetValue(this, mapped);
+                }
+            }
         }
     }
 
