@@ -145,6 +145,7 @@ public class LicenceCentreConceptxStatCheck : MonoBehaviour
 	public void deleteAllData()
 	{	
 		PlayerPrefs.DeleteAll();	
+		Start();
 	}
 		
 	public void checkMedalsTest1()

@@ -238,6 +238,7 @@ public class LicenceCentreLamboStatCheck : MonoBehaviour {
 	/// </summary>
 	public void deleteAllData(){
 		PlayerPrefs.DeleteAll();
+		Start();
 	}
 
 	

@@ -170,9 +170,10 @@ public class LicenceCentreScubyStatCheck : MonoBehaviour {
 
 	public void deleteAllData(){
 		
-		// Removes every PlayerPrefs key for the game, not just the licence keys. The fields and
-		// icons already loaded keep their values until Start runs again.
+		// Removes every PlayerPrefs key for the game, not just the licence keys, and reloads the
+		// fields. Icons already shown stay active until the scene loads again.
 		PlayerPrefs.DeleteAll ();
+		Start ();
 		
 	}
 	

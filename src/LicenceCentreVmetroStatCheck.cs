@@ -187,11 +187,10 @@ public class LicenceCentreVmetroStatCheck : MonoBehaviour {
 
     public void deleteAllData()
     {
-        // Clears every saved key, but the fields loaded in Start keep their values and every
-        // active object stays active. While a gold flag is still 1 in memory, the next Update
-        // writes that test's silver and bronze keys back as 0. A medal on test 6 writes
-        // VmetroLicencePass back as 1.
+        // Clears every saved key and reloads the fields from them, so the next Update writes
+        // nothing back. Objects already shown stay active until the scene loads again.
         PlayerPrefs.DeleteAll();
+        Start();
     }
 
 

@@ -201,6 +201,7 @@ public class LicenceCentrehitzumishiStatCheck : MonoBehaviour
 	{
 		
 		PlayerPrefs.DeleteAll();
+		Start();
 	}
 
 

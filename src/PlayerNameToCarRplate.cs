@@ -21,12 +21,11 @@ public class PlayerNameToCarRplate : MonoBehaviour {
 	void Update () {
 		playerName = PlayerPrefs.GetString("playerName", string.Empty);
 
-		playerNameInput.text = PlayerNameManager.instance.playerName;
 
 
 
 		// Only names of 1 to 11 characters are copied back. An empty name or one of 12 or more
-		// characters logs the same message.
+		// characters logs the same message, and the field then shows the manager's name again.
 		if (playerNameInput.text.Length > 0 && playerNameInput.text.Length < 12) {
 
 			PlayerNameManager.instance.playerName = playerNameInput.text;
@@ -35,6 +34,7 @@ public class PlayerNameToCarRplate : MonoBehaviour {
 			Debug.Log("name is to long");
 		}
 
+		playerNameInput.text = PlayerNameManager.instance.playerName;
 
 
 

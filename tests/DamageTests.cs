@@ -107,6 +107,9 @@ public class DamageTests : HostTest
         Assert.False(health.SmashedGlass.activeSelf);
         Assert.False(health.CrackedGlass.activeSelf);
         Assert.True(health.Carwheels.Concat(health.Carwheelscolliders).All(o => o.activeSelf));
+
+        Engine.Run(5.5f);
+        Assert.True(health.Carwheelscolliders[0].activeSelf);
     }
 
     [Fact]

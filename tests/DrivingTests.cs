@@ -117,6 +117,11 @@ public class DrivingTests : HostTest
         Engine.Step(0.1f);
         Assert.Equal(1, vehicle.brakeInput);
         Assert.Equal(0, vehicle.throttleInput);
+
+        vehicle.speed = 0.05f;
+        Engine.Step(0.1f);
+        Assert.Equal(-1, vehicle.throttleInput);
+        Assert.Equal(0, vehicle.brakeInput);
     }
 
     [Theory]
@@ -152,6 +157,22 @@ public class DrivingTests : HostTest
         Engine.Step(0.1f);
         Assert.Equal(-1, plainVehicle.throttleInput);
         Assert.Equal(1, plainVehicle.steerInput);
+
+        manager.EnableDrivingOptions = true;
+        manager.EnableAutoThrottle = true;
+        brake.OnPointerUp(pointer);
+        Engine.Step(0.1f);
+        Assert.Equal(1, plainVehicle.throttleInput);
+        brake.OnPointerDown(pointer);
+        Engine.Step(0.1f);
+        Assert.Equal(-1, plainVehicle.throttleInput);
+        Assert.Equal(0, plainVehicle.brakeInput);
+
+        manager.EnableTiltSteer = true;
+        plain.UseCurve = true;
+        Engine.Acceleration = new Vector3(0, -0.5f, 0);
+        Engine.Step(0.1f);
+        Assert.Equal(-0.5f, plainVehicle.steerInput, 5);
     }
 
     [Fact]

@@ -103,6 +103,20 @@ public class LicenceProgressTests : HostTest
     }
 
     [Fact]
+    public void DeleteAllDataOnTheVmetroCentreIsNotWrittenBackByTheNextFrame()
+    {
+        PlayerPrefs.SetInt("VmetroLicenceTest6GoldFinish", 1);
+        LicenceCentreVmetroStatCheck centre = BuildCentre<LicenceCentreVmetroStatCheck>("VM");
+        Engine.Step(0.1f);
+        Assert.Equal(1, PlayerPrefs.GetInt("VmetroLicencePass"));
+
+        centre.deleteAllData();
+        Engine.Step(0.1f);
+        Assert.Equal(0, PlayerPrefs.GetInt("VmetroLicencePass"));
+        Assert.Equal(0, centre.VmetroLicenceTest6GoldFinish);
+    }
+
+    [Fact]
     public void ResetProgressDeletesTheVmetroLicenceKeysAndNothingElse()
     {
         PlayerPrefs.SetInt("VmetroLicenceTest4", 1);

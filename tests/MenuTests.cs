@@ -45,7 +45,7 @@ public class MenuTests : HostTest
     }
 
     [Fact]
-    public void TheNamePlateShowsTheNameEveryFrame()
+    public void TheNamePlateShowsTheNameAndCopiesATypedNameBack()
     {
         PlayerNameManager names = Add<PlayerNameManager>("PlayerNameManager");
         names.playerName = "Alex";
@@ -54,7 +54,7 @@ public class MenuTests : HostTest
         Engine.Step(0.1f);
         Assert.Equal("Alex", plate.playerNameInput.text);
 
-        names.playerName = "Sam";
+        plate.playerNameInput.text = "Sam";
         string log = Logged(() => Engine.Step(0.1f));
         Assert.Equal("Sam", plate.playerNameInput.text);
         Assert.Equal("Sam", names.playerName);

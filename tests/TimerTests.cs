@@ -25,8 +25,9 @@ public class TimerTests : HostTest
         Assert.Equal(0, timer.RaceTimer);
 
         Engine.SetKey(KeyCode.W, true);
+        timer.txtSpeed.text = "95";
         Engine.Run(5.25f);
-        timer.txtSpeed.text = "96";
+        timer.txtSpeed.text = "98";
         Engine.Step(0.25f);
         Engine.Run(1);
         Assert.Equal(5.25f, PlayerPrefs.GetFloat("zerotosixty"), 3);

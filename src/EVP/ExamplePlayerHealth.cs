@@ -17,8 +17,8 @@ public class ExamplePlayerHealth : MonoBehaviour
 	/// <summary>
 	/// Must line up index by index with Carwheels and hold at least four entries, since
 	/// Checkwheelcondition reads elements 0 to 3 of both. Every hit while a wheel is inactive
-	/// starts another five-second coroutine for that collider, so several can be pending. Pending
-	/// ones still run after FixCar and turn the collider off again.
+	/// starts another five-second coroutine for that collider, so several can be pending. FixCar
+	/// stops the pending ones.
 	/// </summary>
 	public GameObject [] Carwheelscolliders;
 	//declare an array of GameObjects to contain the objects you want to enable on Retire
@@ -86,17 +86,17 @@ public class ExamplePlayerHealth : MonoBehaviour
 		{
 			//set active for the object
 			enableotherobjs.SetActive(true);
-			//unparent the camera so it doesnt move around with the car
-			WreckedCarCam.transform.parent = null;
 		}
+		//unparent the camera so it doesnt move around with the car
+		WreckedCarCam.transform.parent = null;
 		// set active to false for the remaining given objects
 		foreach(GameObject disableotherobjs in disableotherobj)
 		{
 			//set active to false for diable objects
 			disableotherobjs.SetActive(false);
-			//disable the ExamplePlayerHealth script on the IVP_Player_Car wrecked car
-			ChassisCollider.GetComponent<ExamplePlayerHealth>().enabled = false;
 		}
+		//disable the ExamplePlayerHealth script on the IVP_Player_Car wrecked car
+		ChassisCollider.GetComponent<ExamplePlayerHealth>().enabled = false;
 	}
 	
 	//check for car health the glass will start to crack
@@ -106,6 +106,7 @@ public class ExamplePlayerHealth : MonoBehaviour
 		if(health <= 300)
 		{
 			//^ enable the cracked glass renderer so we can see the cracks on the car glass
+			CrackedGlass.SetActive (true);
 			CrackedGlass.GetComponent<MeshRenderer>().enabled = true;
 		}
 		//health is <= than 250
@@ -138,6 +139,8 @@ public class ExamplePlayerHealth : MonoBehaviour
 	{
 		//restore players HP 
 		health = 500;
+		//stop the pending wheel collider coroutines so they do not turn the repaired wheels off
+		StopAllCoroutines();
 		//restore players speed
 		PlayerCar.GetComponent<VehicleController>().fixcarspeed ();
 		//update players HP bar

@@ -231,6 +231,8 @@ namespace UnityEngine
             return coroutine;
         }
 
+        public void StopAllCoroutines() { Engine.coroutines.RemoveAll(c => c.owner == this); }
+
         internal override Component Clone()
         {
             MonoBehaviour copy = (MonoBehaviour)base.Clone();

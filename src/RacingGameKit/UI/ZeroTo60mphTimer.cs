@@ -48,9 +48,9 @@ namespace RacingGameKit.UI
 			}
 
 
-			// 96 km/h is about 60 mph. Only an exact "96" text stops the clock, and stoptime is
-			// never cleared.
-			if (myspeed == "96") 
+			// 96 km/h is about 60 mph. A speed text of 96 or more stops the clock, and stoptime
+			// is never cleared.
+			if (float.TryParse(myspeed, out float speed) && speed >= 96) 
 			{
 			
 				stoptime = true;

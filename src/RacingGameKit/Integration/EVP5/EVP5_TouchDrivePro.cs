@@ -140,11 +140,12 @@ namespace RacingGameKit.Integration.EVP5
 			
 			else if(AutoThrottle)
 			{
-				// Under auto throttle, holding brake leaves m_throttleInput at its last value,
-				// normally 1. The lights and ground effects are not switched in this mode.
+				// Under auto throttle, holding brake clears m_throttleInput as in manual mode, so the
+				// pedal brakes or reverses. The lights and ground effects are not switched in this mode.
 				if(touchDriveManager.TouchItems[2] != null && touchDriveManager.TouchItems[2].IsPressed)
 				{
 					m_brakeInput = -1.0f;
+					m_throttleInput = 0.0f;
 				}
 				else
 				{
@@ -168,7 +169,7 @@ namespace RacingGameKit.Integration.EVP5
 			
 			// Below 0.1 speed the brake pedal drives backwards. For example, speed 0.05 with brake
 			// held gives throttle -1 and brake 0, while speed 5 gives brake 1 and throttle 0.
-			if(m_EVP5Controller.speed < 0.1 && m_brakeInput < 0.0f)
+			if(m_EVP5Controller != null && m_EVP5Controller.speed < 0.1 && m_brakeInput < 0.0f)
 			{
 				// reverse gear!
 				if(m_brakeInput < 0)
@@ -193,8 +194,8 @@ namespace RacingGameKit.Integration.EVP5
 					m_brake = 0.0f;
 				}
 				
-				// Brake is applied after throttle, so under auto throttle (throttle input 1, brake
-				// input -1) the result is brake 1 and throttle 0.
+				// Brake is applied after throttle, so holding brake under auto throttle gives brake 1
+				// and throttle 0.
 				if(m_brakeInput < 0)
 				{
 					m_brake = m_brakeInput * -1.0f;
@@ -259,10 +260,9 @@ namespace RacingGameKit.Integration.EVP5
 				
 				else
 				{
-					// Curve mode ignores the threshold and sensitivity. Only non-inverted X
-					// evaluates the curve on the magnitude and restores the sign, so a curve keyed
-					// from 0 to 1 gives -0.5 for a tilt of -0.5. The other branches pass the
-					// signed tilt, so the curve must cover negative times.
+					// Curve mode ignores the threshold and sensitivity. Each branch evaluates the
+					// curve on the magnitude and restores the sign, so a curve keyed from 0 to 1
+					// gives -0.5 for a tilt of -0.5.
 					if(UseXAxis)
 					{
 						if(!InvertAxis)
@@ -278,16 +278,16 @@ namespace RacingGameKit.Integration.EVP5
 						}
 						
 						else
-							m_steer = Mathf.Clamp(-SteeringCurve.Evaluate(Input.acceleration.x),-1.0f, 1.0f);
+							m_steer = Mathf.Clamp(-Mathf.Sign(Input.acceleration.x) * SteeringCurve.Evaluate(Mathf.Abs(Input.acceleration.x)),-1.0f, 1.0f);
 					}
 					
 					else
 					{
 						if(!InvertAxis)
-							m_steer = Mathf.Clamp(SteeringCurve.Evaluate(Input.acceleration.y),-1.0f, 1.0f);
+							m_steer = Mathf.Clamp(Mathf.Sign(Input.acceleration.y) * SteeringCurve.Evaluate(Mathf.Abs(Input.acceleration.y)),-1.0f, 1.0f);
 						
 						else
-							m_steer = Mathf.Clamp(-SteeringCurve.Evaluate(Input.acceleration.y),-1.0f, 1.0f);
+							m_steer = Mathf.Clamp(-Mathf.Sign(Input.acceleration.y) * SteeringCurve.Evaluate(Mathf.Abs(Input.acceleration.y)),-1.0f, 1.0f);
 					}
 				}
 			}

@@ -119,10 +119,11 @@ namespace RacingGameKit.Integration.EVP5
 			
 			else if(AutoThrottle)
 			{
-				// Holding brake here leaves m_throttleInput at its last value, normally 1.
+				// Holding brake here clears m_throttleInput, so the pedal brakes or reverses.
 				if(touchDriveManager.TouchItems[2] != null && touchDriveManager.TouchItems[2].IsPressed)
 				{
 					m_brakeInput = -1.0f;
+					m_throttleInput = 0.0f;
 				}
 				else
 				{
@@ -133,7 +134,7 @@ namespace RacingGameKit.Integration.EVP5
 
 			// Below 0.1 speed the brake pedal becomes reverse throttle, giving throttle -1 and
 			// brake 0. Above it the pedal gives brake 1 and throttle 0.
-			if(m_EVP5Controller.speed < 0.1 && m_brakeInput < 0.0f){
+			if(m_EVP5Controller != null && m_EVP5Controller.speed < 0.1 && m_brakeInput < 0.0f){
 				// reverse gear!
 				if(m_brakeInput < 0)
 				{
@@ -219,8 +220,7 @@ namespace RacingGameKit.Integration.EVP5
 				
 				else
 				{
-					// Only non-inverted X keeps the curve on positive times and restores the sign.
-					// The other branches need the curve to cover negative times.
+					// Each branch keeps the curve on positive times and restores the sign.
 					if(UseXAxis)
 					{
 						if(!InvertAxis)
@@ -236,16 +236,16 @@ namespace RacingGameKit.Integration.EVP5
 						}
 						
 						else
-							m_steer = Mathf.Clamp(-SteeringCurve.Evaluate(Input.acceleration.x),-1.0f, 1.0f);
+							m_steer = Mathf.Clamp(-Mathf.Sign(Input.acceleration.x) * SteeringCurve.Evaluate(Mathf.Abs(Input.acceleration.x)),-1.0f, 1.0f);
 					}
 					
 					else
 					{
 						if(!InvertAxis)
-							m_steer = Mathf.Clamp(SteeringCurve.Evaluate(Input.acceleration.y),-1.0f, 1.0f);
+							m_steer = Mathf.Clamp(Mathf.Sign(Input.acceleration.y) * SteeringCurve.Evaluate(Mathf.Abs(Input.acceleration.y)),-1.0f, 1.0f);
 						
 						else
-							m_steer = Mathf.Clamp(-SteeringCurve.Evaluate(Input.acceleration.y),-1.0f, 1.0f);
+							m_steer = Mathf.Clamp(-Mathf.Sign(Input.acceleration.y) * SteeringCurve.Evaluate(Mathf.Abs(Input.acceleration.y)),-1.0f, 1.0f);
 					}
 				}
 			}
